@@ -1034,7 +1034,17 @@ namespace NotPad
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler value2 = new EventHandler(MnuDelete_Click);
+                if (_mnuDelete != null)
+                {
+                    _mnuDelete.Click -= value2;
+                }
+
                 _mnuDelete = value;
+                if (_mnuDelete != null)
+                {
+                    _mnuDelete.Click += value2;
+                }
             }
         }
         private ToolStripMenuItem _mnuDelete;

@@ -70,14 +70,22 @@ namespace NotPad
 		
 		private void MnuPaste_Click(object sender, System.EventArgs e)
 		{
+			txtText.Paste();
 		}
 		
 		private void MnuCopy_Click(object sender, System.EventArgs e)
 		{
+			txtText.Copy();
 		}
 		
 		private void MnuCut_Click(object sender, System.EventArgs e)
 		{
+			txtText.Cut();
+		}
+		
+		private void MnuDelete_Click(object sender, System.EventArgs e)
+		{
+			txtText.SelectedText = "";
 		}
 		
 		private void MnuExit_Click(object sender, System.EventArgs e)

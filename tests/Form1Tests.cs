@@ -142,6 +142,49 @@ namespace NotPad.Tests
         }
 
         [Fact]
+        public void CutThenPasteMovesTheSelection()
+        {
+            using (var form = Shown())
+            {
+                form.txtText.Text = "one two three";
+                form.txtText.Select(4, 4);
+                form.mnuCut.PerformClick();
+                Assert.Equal("one three", form.txtText.Text);
+                form.txtText.Select(form.txtText.TextLength, 0);
+                form.mnuPaste.PerformClick();
+                Assert.Equal("one threetwo ", form.txtText.Text);
+            }
+        }
+
+        [Fact]
+        public void CopyLeavesTheTextAndPutsTheSelectionOnTheClipboard()
+        {
+            using (var form = Shown())
+            {
+                form.txtText.Text = "one two three";
+                form.txtText.Select(8, 5);
+                form.mnuCopy.PerformClick();
+                Assert.Equal("one two three", form.txtText.Text);
+                Assert.Equal("three", Clipboard.GetText());
+            }
+        }
+
+        [Fact]
+        public void DeleteRemovesTheSelectionAndNothingWithoutOne()
+        {
+            using (var form = Shown())
+            {
+                form.txtText.Text = "one two three";
+                form.txtText.Select(3, 4);
+                form.mnuDelete.PerformClick();
+                Assert.Equal("one three", form.txtText.Text);
+                form.txtText.Select(2, 0);
+                form.mnuDelete.PerformClick();
+                Assert.Equal("one three", form.txtText.Text);
+            }
+        }
+
+        [Fact]
         public void FontAppliesTheChosenFontAndColour()
         {
             using (var form = Shown())
