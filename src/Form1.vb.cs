@@ -128,7 +128,7 @@ namespace NotPad
 		
 		private void MnuTimeDate_Click(object sender, System.EventArgs e)
 		{
-			txtText.Text = txtText.Text + "\r\n" + DateAndTime.Now.ToShortDateString();
+			txtText.Text = txtText.Text + "\r\n" + DateAndTime.Now.ToString("g");
 		}
 		
 		private void WordWrapToolStripMenuItem_Click(object sender, System.EventArgs e)

@@ -131,13 +131,14 @@ namespace NotPad.Tests
         }
 
         [Fact]
-        public void TimeDateAppendsTodaysShortDateOnANewLine()
+        public void TimeDateAppendsTodaysShortDateAndTimeOnANewLine()
         {
             using (var form = Shown())
             {
                 form.txtText.Text = "note";
+                var before = "note\r\n" + DateTime.Now.ToString("g");
                 form.mnuTimeDate.PerformClick();
-                Assert.Equal("note\r\n" + DateTime.Now.ToShortDateString(), form.txtText.Text);
+                Assert.Contains(form.txtText.Text, new[] { before, "note\r\n" + DateTime.Now.ToString("g") });
             }
         }
 
