@@ -1102,7 +1102,7 @@ namespace NotPad
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(WordWrapToolStripMenuItem_Click);
+                EventHandler value2 = new EventHandler(MnuWordWrap_Click);
                 if (_mnuWordWrap != null)
                 {
                     _mnuWordWrap.Click -= value2;

@@ -131,7 +131,7 @@ namespace NotPad
 			txtText.Text = txtText.Text + "\r\n" + DateAndTime.Now.ToString("g");
 		}
 		
-		private void WordWrapToolStripMenuItem_Click(object sender, System.EventArgs e)
+		private void MnuWordWrap_Click(object sender, System.EventArgs e)
 		{
 			
 			if (txtText.WordWrap)
