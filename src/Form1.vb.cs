@@ -47,11 +47,8 @@ namespace NotPad
 		private void MnuFont_Click(object sender, System.EventArgs e)
 		{
 			fdFont.ShowColor = true;
-            
-			if (fdFont.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
-            {
-            }
-            else
+			
+			if (fdFont.ShowDialog() != DialogResult.Cancel)
 			{
 				txtText.Font = fdFont.Font;
 				txtText.ForeColor = fdFont.Color;
