@@ -112,12 +112,12 @@ namespace NotPad
 		
 		private void BtnReplace_Click(object sender, System.EventArgs e)
 		{
-			string word;
+			string text;
 			
-			word = txtText.Text;
+			text = txtText.Text;
 			if (!string.IsNullOrEmpty(txtReplace.Text))
-				word = word.Replace(txtReplace.Text, txtNew.Text);
-			txtText.Text = word;
+				text = text.Replace(txtReplace.Text, txtNew.Text);
+			txtText.Text = text;
 			txtReplace.Clear();
 			txtNew.Clear();
 			txtReplace.Focus();
