@@ -12,7 +12,7 @@ namespace NotPad
 	public partial class Form1
 	{
 		
-		public Form1() : base()
+		public Form1()
 		{
 			this.Load += this.Form1_Load;
 			this.InitializeComponent();

@@ -9,7 +9,7 @@ namespace NotPad
     [DesignerGenerated()]
     public partial class frmAbout : Form
     {
-        public frmAbout() : base()
+        public frmAbout()
         {
             InitializeComponent();
         }
